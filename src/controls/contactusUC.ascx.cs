@@ -31,13 +31,13 @@ namespace dalteLio.controls
 							"\r\nMessage: " + txtMessage.Text + " \r\n\r\nRegards \r\n-Sample Company.";
 			try
 			{
-				System.Net.Mail.SmtpClient smtpClient = new System.Net.Mail.SmtpClient("smtpout.secureserver.net", 25);
+				System.Net.Mail.SmtpClient smtpClient = new System.Net.Mail.SmtpClient(System.Web.Configuration.WebConfigurationManager.AppSettings["SmtpHost"], 25);
 				
 				smtpClient.Send(mailSend);
 				
 				LResult.Text = "";
 				Reset();
-				ScriptManager.RegisterStartupScript(this.Page, this.Page.GetType(), "showSuccess", "showSuccess()", true);
+				ScriptManager.RegisterStartupScript(this.Page, this.Page.GetType(), "showSuccess", "showSuccess();", true);
 			}
 			catch (Exception ex)
 			{
