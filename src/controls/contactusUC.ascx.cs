@@ -17,20 +17,20 @@ namespace dalteLio.controls
 			System.Net.Mail.MailMessage mailSend = new System.Net.Mail.MailMessage();
 
 		
-			mailSend.From = new System.Net.Mail.MailAddress(txtEmail.Text);
-
-		
-			mailSend.To.Add(new System.Net.Mail.MailAddress("inbox@company.example"));
-
-			
-			mailSend.Subject = "New Contact Request";
-
-		
-			mailSend.Body = "Dear Admin ,\r\n\r\nYou have a new contact request.\r\n\r\n Request Details:" +
-							"\r\nName:" + txtFirstName.Text +" "+ txtLastname.Text + "\r\nEmail: " + txtEmail.Text +
-							"\r\nMessage: " + txtMessage.Text + " \r\n\r\nRegards \r\n-Sample Company.";
 			try
 			{
+				mailSend.From = new System.Net.Mail.MailAddress(txtEmail.Text);
+
+		
+				mailSend.To.Add(new System.Net.Mail.MailAddress("inbox@company.example"));
+
+			
+				mailSend.Subject = "New Contact Request";
+
+		
+				mailSend.Body = "Dear Admin ,\r\n\r\nYou have a new contact request.\r\n\r\n Request Details:" +
+								"\r\nName:" + txtFirstName.Text +" "+ txtLastname.Text + "\r\nEmail: " + txtEmail.Text +
+								"\r\nMessage: " + txtMessage.Text + " \r\n\r\nRegards \r\n-Sample Company.";
 				System.Net.Mail.SmtpClient smtpClient = new System.Net.Mail.SmtpClient(System.Web.Configuration.WebConfigurationManager.AppSettings["SmtpHost"], 25);
 				
 				smtpClient.Send(mailSend);
